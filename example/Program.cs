@@ -1,0 +1,12 @@
+// Does the engine's part: builds the scenes, sends the engine's messages and prints what they show.
+using System;
+using Lorrorio.Unity.BuildTools.Runtime;
+using UnityEngine;
+
+// Preload, the scene id being the first argument.
+BuildInfo.AppGameSceneLoadId = args.Length > 0 ? args[0] : null;
+GameObject preloader = new GameObject("Preloader");
+preloader.AddComponent<Preloader>();
+preloader.SendMessage("Start");
+Messenger.Broadcast("Preload");
+Console.WriteLine("Loaded " + SceneManager.instance.level + " from " + SceneManager.instance.bundle + ", API ready: " + LegoAPI.instance.ready);
