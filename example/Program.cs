@@ -10,3 +10,15 @@ preloader.AddComponent<Preloader>();
 preloader.SendMessage("Start");
 Messenger.Broadcast("Preload");
 Console.WriteLine("Loaded " + SceneManager.instance.level + " from " + SceneManager.instance.bundle + ", API ready: " + LegoAPI.instance.ready);
+
+// Result label of a Demolition minigame.
+GameObject minigame = new GameObject("Minigame");
+minigame.AddComponent<MinigameController>().type = JobType.Demolition;
+Demolition demolition = minigame.AddComponent<Demolition>();
+demolition.numDemoltionPoint = 10;
+demolition.DemolitionPointLeft = 3;
+GameObject result = new GameObject("Result");
+UILabel label = result.AddComponent<UILabel>();
+result.AddComponent<UIResultAction>();
+result.SendMessage("Update");
+Console.WriteLine("Result label: " + label.text);

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class CargoHold : MonoBehaviour
+{
+	public int cargo;
+}

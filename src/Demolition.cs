@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class Demolition : MonoBehaviour
+{
+	public int numDemoltionPoint;
+	public int DemolitionPointLeft;
+}

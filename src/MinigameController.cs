@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class MinigameController : MonoBehaviour
+{
+	public JobType type;
+}
