@@ -22,3 +22,25 @@ UILabel label = result.AddComponent<UILabel>();
 result.AddComponent<UIResultAction>();
 result.SendMessage("Update");
 Console.WriteLine("Result label: " + label.text);
+
+// Version popup of a retired version.
+LegoIDServices services = new GameObject("Services").AddComponent<LegoIDServices>();
+services.Warning = "Warning";
+services.RetiredText = "Retired";
+services.VersionText = "Out of date";
+services.WarningButton = "Update";
+services.Retired = true;
+GameObject prefab = new GameObject("Popup");
+foreach (string name in new[] { "Title", "Text", "ButtonText", "Icon" })
+{
+	GameObject child = new GameObject(name);
+	child.AddComponent<UILabel>().text = name;
+	prefab.children.Add(child);
+}
+GameObject version = new GameObject("VersionControl");
+version.AddComponent<VersionControl>().prefab = prefab;
+version.SendMessage("Start");
+foreach (UILabel popupLabel in GameObject.Find("Popup(Clone)").GetComponentsInChildren<UILabel>())
+{
+	Console.WriteLine(popupLabel.name + ": " + popupLabel.text);
+}

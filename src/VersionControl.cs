@@ -14,10 +14,20 @@ public class VersionControl : MonoBehaviour
     IEnumerator Start()
     {
         yield return 0;
+        m_services = FindObjectOfType(typeof(LegoIDServices)) as LegoIDServices;
+        VerifyVersion();
     }
 
     private void VerifyVersion()
     {
+        if (m_services.Retired)
+        {
+            CreatePopup();
+        }
+        else if (m_services.OutOfDate)
+        {
+            CreatePopup(false);
+        }
     }
 
     /// <summary>
