@@ -46,17 +46,17 @@ public class Preloader : MonoBehaviour
 
 	public string BundleName()
 	{
-		string var = string.Empty;
+		string sceneId = string.Empty;
 		if (string.IsNullOrEmpty(BuildInfo.AppGameSceneLoadId))
 		{
-			var = "City";
+			sceneId = "City";
 		}
 		else
 		{
-			var = BuildInfo.AppGameSceneLoadId;
+			sceneId = BuildInfo.AppGameSceneLoadId;
 		}
 
-		switch (var)
+		switch (sceneId)
 		{
 			case "Airplane":
 				return "airport.unity3d";
