@@ -36,34 +36,34 @@ public class VersionControl : MonoBehaviour
     private void CreatePopup(bool retired = true)
     {
         GameObject go = Instantiate(prefab) as GameObject;
-        UILabel[] stuff = go.GetComponentsInChildren<UILabel>();
-        for (int i = 0; i < stuff.Length; i++)
+        UILabel[] labels = go.GetComponentsInChildren<UILabel>();
+        for (int i = 0; i < labels.Length; i++)
         {
                 // Labels are matched by GameObject name, so renaming one in the prefab changes the
                 // text it receives.
-                switch (stuff[i].name)
+                switch (labels[i].name)
                 {
                     case "Title":
-                        stuff[i].text = m_services.Warning.ToUpper();
+                        labels[i].text = m_services.Warning.ToUpper();
                        break;
                     case "Text":
                         if (retired)
                         {
-                            stuff[i].text = m_services.RetiredText;
+                            labels[i].text = m_services.RetiredText;
                         }
                         else
                         {
-                            stuff[i].text = m_services.VersionText;
+                            labels[i].text = m_services.VersionText;
                         }
                         break;
                     case "ButtonText":
-                        stuff[i].text = m_services.WarningButton.ToUpper();
+                        labels[i].text = m_services.WarningButton.ToUpper();
                         break;
 
                     default:
                         // Any other label in the prefab is cleared, so a new label needs its own
                         // case here or it shows empty.
-                        stuff[i].text = string.Empty;
+                        labels[i].text = string.Empty;
                         break;
                 }
         }
